@@ -69,17 +69,14 @@ namespace Entity
             set { _nvcAuthor = value; }
         }
 
-        /// <summary>
-        /// The backing field name differs from the property's spelling; rename both together.
-        /// </summary>
-        private string _nvcInstitue;
+        private string _nvcInstitute;
         /// <summary>
         /// 机构
         /// </summary>
         public string nvcInstitute
         {
-            get { return _nvcInstitue; }
-            set { _nvcInstitue = value; }
+            get { return _nvcInstitute; }
+            set { _nvcInstitute = value; }
         }
 
         private string _nvcLink;
